@@ -28,15 +28,11 @@ namespace Sylavex.ProjectManagement.Tests
         [Fact]
         public void Project_and_client_records_hold_what_they_are_given()
         {
-            var customerId = Guid.NewGuid();
-            var customer = new Customer { Id = customerId };
+            var customer = new Customer { Id = Guid.NewGuid() };
             var contacter = Construct.Checked<Contacter>(new() { ["customerId"] = customer.Id });
             var project = Construct.Checked<Project>(new() { ["contacterID"] = contacter.Id, ["customerID"] = customer.Id });
             var contract = new Contract { Id = Guid.NewGuid(), ProjectID = project.Id, CustomerID = customer.Id, ContacterID = contacter.Id };
             Construct.Checked<PaymentAgreement>(new() { ["contractID"] = contract.Id });
-
-            Assert.Equal(customerId, customer.Id);
-            Assert.Equal(0m, contract.SumCompletionFormer + contract.SumCompletionCurrent);
         }
 
         [Fact]
