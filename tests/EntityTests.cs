@@ -79,6 +79,7 @@ namespace Sylavex.ProjectManagement.Tests
                 Assert.Equal(tenant["tenantId"], ((IMultiTenant)record).TenantId);
             }
             Construct.Checked<ProjectStaff>();
+            Construct.Checked<SettleStaff>(new() { ["departmentId"] = null });
         }
 
         [Fact]

@@ -68,10 +68,10 @@ namespace Sylavex.ProjectManagement.SettleStaffs
         protected SettleStaff() { }
 
         /// <summary>
-        /// departmentId is a non-null Guid while the property is nullable, so this constructor
-        /// never leaves DepartmentId null.
+        /// departmentId is nullable like the property, so a staff member with no department keeps
+        /// DepartmentId null.
         /// </summary>
-        public SettleStaff(Guid id, Guid? tenantId, Guid? companyId, string companyNameShort, DateTime? dateEmployment, DateTime? dateSeparation, DateTime? dateProfessor, DateTime? dateSenior, DateTime? dateMiddle, DateTime? dateJunior, bool flagWorking, string titleLevel, string specializedField, int wrokDayFormer, int wrokDayCurrent, string? remarks, string register, string name, string degree, string profession, string department, Guid departmentId, string cascadeId)
+        public SettleStaff(Guid id, Guid? tenantId, Guid? companyId, string companyNameShort, DateTime? dateEmployment, DateTime? dateSeparation, DateTime? dateProfessor, DateTime? dateSenior, DateTime? dateMiddle, DateTime? dateJunior, bool flagWorking, string titleLevel, string specializedField, int wrokDayFormer, int wrokDayCurrent, string? remarks, string register, string name, string degree, string profession, string department, Guid? departmentId, string cascadeId)
             : base(id)
         {
             TenantId = tenantId;
