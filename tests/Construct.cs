@@ -9,11 +9,11 @@ namespace Sylavex.ProjectManagement.Tests
     /// <summary>
     /// Calls an entity's public constructor with a distinct value for every parameter (or the value
     /// the test gives) and checks that each value lands in the property of the same name, or of
-    /// that name with "Sum" after it, or of the name given in renamed.
+    /// that name with "Sum" after it.
     /// </summary>
     internal static class Construct
     {
-        public static T Checked<T>(Dictionary<string, object> given = null, Dictionary<string, string> renamed = null)
+        public static T Checked<T>(Dictionary<string, object> given = null)
         {
             var constructor = typeof(T).GetConstructors().Single(c => c.GetParameters().Length > 0);
             var parameters = constructor.GetParameters();
@@ -25,7 +25,7 @@ namespace Sylavex.ProjectManagement.Tests
             const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
             for (var i = 0; i < parameters.Length; i++)
             {
-                var name = renamed != null && renamed.TryGetValue(parameters[i].Name, out var to) ? to : parameters[i].Name;
+                var name = parameters[i].Name;
                 var property = typeof(T).GetProperty(name, flags) ?? typeof(T).GetProperty(name + "Sum", flags);
                 Assert.True(property != null, $"{typeof(T).Name}: no property takes {parameters[i].Name}");
                 Assert.True(Equals(arguments[i], property.GetValue(entity)), $"{typeof(T).Name}.{property.Name} does not hold {parameters[i].Name}");

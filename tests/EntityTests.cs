@@ -67,7 +67,7 @@ namespace Sylavex.ProjectManagement.Tests
             {
                 Construct.Checked<SettleProject>(tenant),
                 Construct.Checked<SettleAssignment>(tenant),
-                Construct.Checked<SettleAssignmentStaff>(tenant, new() { ["flagLog"] = "LogAssignment", ["logMonth"] = "LogStaffMonth" }),
+                Construct.Checked<SettleAssignmentStaff>(tenant),
                 Construct.Checked<SettleCompany>(tenant),
                 Construct.Checked<SettleStaff>(tenant),
                 Construct.Checked<SettleStaffWorkDiary>(tenant),

@@ -39,11 +39,7 @@ namespace Sylavex.ProjectManagement.SettleAssignmentStaffs
 
         protected SettleAssignmentStaff() { }
 
-        /// <summary>
-        /// flagLog maps to LogAssignment and logMonth to LogStaffMonth; the parameter names differ
-        /// from the properties.
-        /// </summary>
-        public SettleAssignmentStaff(Guid id, Guid? tenantId, Guid? staffId, string staffName, Guid? projectId, Guid? assignmentId, bool flagSettlement, int year, int month, int wrokDaySum, int flagLog, int logMonth, string? remarks, string cascadeId)
+        public SettleAssignmentStaff(Guid id, Guid? tenantId, Guid? staffId, string staffName, Guid? projectId, Guid? assignmentId, bool flagSettlement, int year, int month, int wrokDaySum, int logAssignment, int logStaffMonth, string? remarks, string cascadeId)
             : base(id)
         {
             TenantId = tenantId;
@@ -55,8 +51,8 @@ namespace Sylavex.ProjectManagement.SettleAssignmentStaffs
             Year = year;
             Month = month;
             WrokDaySum = wrokDaySum;
-            LogAssignment = flagLog;
-            LogStaffMonth = logMonth;
+            LogAssignment = logAssignment;
+            LogStaffMonth = logStaffMonth;
             Remarks = remarks;
             CascadeId = cascadeId;
         }
