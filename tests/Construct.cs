@@ -27,8 +27,8 @@ namespace Sylavex.ProjectManagement.Tests
             {
                 var name = parameters[i].Name;
                 var property = typeof(T).GetProperty(name, flags) ?? typeof(T).GetProperty(name + "Sum", flags);
-                Assert.True(property != null, $"{typeof(T).Name}: no property takes {parameters[i].Name}");
-                Assert.True(Equals(arguments[i], property.GetValue(entity)), $"{typeof(T).Name}.{property.Name} does not hold {parameters[i].Name}");
+                Assert.True(property != null, $"{typeof(T).Name}: no property takes {name}");
+                Assert.True(Equals(arguments[i], property.GetValue(entity)), $"{typeof(T).Name}.{property.Name} does not hold {name}");
             }
             return entity;
         }
